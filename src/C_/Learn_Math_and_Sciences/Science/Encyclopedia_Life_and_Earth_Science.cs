@@ -1,0 +1,62 @@
+#region File Description
+//-----------------------------------------------------------------------------
+// Encyclopedia_Life_and_Earth_Science.cs
+//-----------------------------------------------------------------------------
+#endregion
+
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+
+namespace Learn_Math_and_Sciences
+{
+    class Trees_1 : MenuScreen
+    {
+        ContentManager content;
+        Texture2D backgrounds;
+
+        public override void LoadContent()
+        {
+            if (content == null)
+                content = new ContentManager(ScreenManager.Game.Services, "Content");
+            ScreenManager.Game.ResetElapsedTime();
+            backgrounds = content.Load<Texture2D>("Encyclopedia Plants//Trees 1");
+
+            base.LoadContent();
+        }
+
+        public override void Update(GameTime gameTime,
+            bool otherScreenHasFocus, bool coveredByOtherScreen)
+        {
+            base.Update(gameTime, otherScreenHasFocus, false);
+        }
+
+        public override void Draw(GameTime gameTime)
+        {
+            SpriteBatch spriteBatch = ScreenManager.SpriteBatch;
+            Viewport viewport = ScreenManager.GraphicsDevice.Viewport;
+            Rectangle fullscreen = new Rectangle(0, 0,
+                                                viewport.Width, viewport.Height);
+            byte fade = TransitionAlpha;
+
+            spriteBatch.Begin();
+            spriteBatch.Draw(backgrounds, fullscreen,
+                             new Color(fade, fade, fade));
+
+            spriteBatch.End();
+        }
+
+        public Trees_1()
+            : base("")
+        {
+            MenuEntry backMenuEntry = new MenuEntry("Back");
+
+            MenuEntries.Add(backMenuEntry);
+
+            backMenuEntry.Selected += OnCancel;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+
+namespace Learn_Math_and_Sciences
+{
+    class Photosynthesis_menu : MenuScreen
+    {
+        ContentManager content;
+        Texture2D backgroundTexture;
+
+
+        public Photosynthesis_menu(): base("")
+        {
+            MenuEntry Plant_Anatomy1MenuEntry = new MenuEntry("Photosynthesis 1");
+            Plant_Anatomy1MenuEntry.Selected +=
+                new EventHandler<PlayerIndexEventArgs>(Photo1_Selected);
+            MenuEntries.Add(Plant_Anatomy1MenuEntry);
+
+            MenuEntry Plant_Anatomy2MenuEntry = new MenuEntry("Photosynthesis 2");
+                        Plant_Anatomy2MenuEntry.Selected +=
+               new EventHandler<PlayerIndexEventArgs>(Photo2_Selected);
+            MenuEntries.Add(Plant_Anatomy2MenuEntry);
+        }
+
+        public override void LoadContent()
+        {
+            if (content == null)
+                content = new ContentManager(ScreenManager.Game.Services, "Content");
+
+            backgroundTexture = content.Load<Texture2D>("Background//Biology background");
+        }
+
+        void Photo2_Selected(object sender, PlayerIndexEventArgs e)
+        {
+            ScreenManager.AddScreen(new Photosynthesis_2(), e.PlayerIndex);
+        }
+
+        void Photo1_Selected(object sender, PlayerIndexEventArgs e)
+        {
+            ScreenManager.AddScreen(new Photosynthesis_1(), e.PlayerIndex);
+        }
+
+        public override void Draw(GameTime gameTime)
+        {
+            // Makes backgound background change via transition.
+            SpriteBatch spriteBatch = ScreenManager.SpriteBatch;
+            Viewport viewport = ScreenManager.GraphicsDevice.Viewport;
+            Rectangle fullscreen = new Rectangle(0, 0, viewport.Width, viewport.Height);
+            byte fade = TransitionAlpha;
+
+            spriteBatch.Begin();
+
+            spriteBatch.Draw(backgroundTexture, fullscreen, new Color(TransitionAlpha, TransitionAlpha, TransitionAlpha));
+
+            spriteBatch.End();
+
+            base.Draw(gameTime);
+        }
+
+    }
+}
