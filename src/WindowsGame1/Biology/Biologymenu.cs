@@ -26,6 +26,7 @@ namespace Learn_Math_and_Sciences
 
             MenuEntry BiotechnologyMenuEntry = new MenuEntry("Biotechnology");
             BiotechnologyMenuEntry.Selected += Biotechology_Selected;
+            MenuEntries.Add(BiotechnologyMenuEntry);
 
             MenuEntry GeneticsMenuEntry = new MenuEntry("Genetics");
             GeneticsMenuEntry.Selected += Genetics_Selected;

@@ -1,0 +1,10 @@
+namespace Learn_Math_and_Sciences
+{
+    class Era_of_the_dinosaurs_1 : PageScreen
+    {
+        public Era_of_the_dinosaurs_1()
+            : base("Dinosaurs//Era of the Dinosaurs 1")
+        {
+        }
+    }
+}
