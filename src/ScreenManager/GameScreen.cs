@@ -7,6 +7,7 @@ namespace Learn_Math_and_Sciences
     {
         static readonly TimeSpan transitionTime = TimeSpan.FromSeconds(0.5);
 
+        // 0 when the screen is fully on, 1 when it is fully off.
         float transitionPosition = 1;
         ScreenState screenState = ScreenState.TransitionOn;
 
@@ -19,12 +20,6 @@ namespace Learn_Math_and_Sciences
         public ScreenState ScreenState
         {
             get { return screenState; }
-        }
-
-        // 0 when the screen is fully on, 1 when it is fully off.
-        public float TransitionPosition
-        {
-            get { return transitionPosition; }
         }
 
         public byte TransitionAlpha
