@@ -12,13 +12,13 @@ namespace Learn_Math_and_Sciences
         public Earth_science_2_menu()
             : base("")
         {
-            MenuEntry Planet_EarthMenuEntry = new MenuEntry("Planet Earth");
-            Planet_EarthMenuEntry.Selected += Planet_Earth_Selected;
-            MenuEntries.Add(Planet_EarthMenuEntry);
+            MenuEntry IceMenuEntry = new MenuEntry("Ice");
+            IceMenuEntry.Selected += Ice_Selected;
+            MenuEntries.Add(IceMenuEntry);
 
-            MenuEntry EarthquakesMenuEntry = new MenuEntry("Earthquakes");
-            EarthquakesMenuEntry.Selected += Earthquakes_Selected;
-            MenuEntries.Add(EarthquakesMenuEntry);
+            MenuEntry CloudsMenuEntry = new MenuEntry("Clouds");
+            CloudsMenuEntry.Selected += Clouds_Selected;
+            MenuEntries.Add(CloudsMenuEntry);
         }
 
         public override void LoadContent()
@@ -29,14 +29,14 @@ namespace Learn_Math_and_Sciences
             backgroundTexture = content.Load<Texture2D>("Background//Earth Science");
         }
 
-        void Earthquakes_Selected(object sender, PlayerIndexEventArgs e)
+        void Clouds_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Earthquake_menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new clouds_menu(), e.PlayerIndex);
         }
 
-        void Planet_Earth_Selected(object sender, PlayerIndexEventArgs e)
+        void Ice_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Planet_Earth_menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new ice_menu(), e.PlayerIndex);
         }
 
         public override void Draw(GameTime gameTime)

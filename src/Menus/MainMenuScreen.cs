@@ -48,7 +48,7 @@ namespace Learn_Math_and_Sciences
 
         void Earth_Science_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Earth_Sciecsb(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Earth_Science_Menu(), e.PlayerIndex);
         }
 
         void Plants_Selected(object sender, PlayerIndexEventArgs e)

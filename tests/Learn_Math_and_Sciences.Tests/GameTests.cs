@@ -154,7 +154,7 @@ public class GameTests : IDisposable
     [Fact]
     public void EarthScienceOpensEveryTopic()
     {
-        WalkSection(2, new[] { "Earth_science_2_menu", "Earth_science_menu", "Earth_science_3" }, 17);
+        WalkSection(2, new[] { "Earth_science_1_menu", "Earth_science_2_menu", "Earth_science_3" }, 17);
     }
 
     [Fact]

@@ -4,21 +4,21 @@ using Microsoft.Xna.Framework.Content;
 
 namespace Learn_Math_and_Sciences
 {
-    class Earth_science_menu : MenuScreen
+    class Earth_science_1_menu : MenuScreen
     {
         ContentManager content;
         Texture2D backgroundTexture;
 
-        public Earth_science_menu()
+        public Earth_science_1_menu()
             : base("")
         {
-            MenuEntry IceMenuEntry = new MenuEntry("Ice");
-            IceMenuEntry.Selected += Ice_Selected;
-            MenuEntries.Add(IceMenuEntry);
+            MenuEntry Planet_EarthMenuEntry = new MenuEntry("Planet Earth");
+            Planet_EarthMenuEntry.Selected += Planet_Earth_Selected;
+            MenuEntries.Add(Planet_EarthMenuEntry);
 
-            MenuEntry CloudsMenuEntry = new MenuEntry("Clouds");
-            CloudsMenuEntry.Selected += Clouds_Selected;
-            MenuEntries.Add(CloudsMenuEntry);
+            MenuEntry EarthquakesMenuEntry = new MenuEntry("Earthquakes");
+            EarthquakesMenuEntry.Selected += Earthquakes_Selected;
+            MenuEntries.Add(EarthquakesMenuEntry);
         }
 
         public override void LoadContent()
@@ -29,14 +29,14 @@ namespace Learn_Math_and_Sciences
             backgroundTexture = content.Load<Texture2D>("Background//Earth Science");
         }
 
-        void Clouds_Selected(object sender, PlayerIndexEventArgs e)
+        void Earthquakes_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new clouds_menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Earthquake_menu(), e.PlayerIndex);
         }
 
-        void Ice_Selected(object sender, PlayerIndexEventArgs e)
+        void Planet_Earth_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new ice_menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Planet_Earth_menu(), e.PlayerIndex);
         }
 
         public override void Draw(GameTime gameTime)

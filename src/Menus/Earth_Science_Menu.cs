@@ -7,23 +7,23 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 namespace Learn_Math_and_Sciences
 {
-     internal class Earth_Sciecsb : MenuScreen
+     internal class Earth_Science_Menu : MenuScreen
     {
         ContentManager content;
         Texture2D backgroundTexture;
-        public Earth_Sciecsb()
+        public Earth_Science_Menu()
             : base("")
         {
             MenuEntry earthscience1 = new MenuEntry("Earth Science 1");
-            earthscience1.Selected += Eath_science1_Selected;
+            earthscience1.Selected += Earth_science1_Selected;
             MenuEntries.Add(earthscience1);
 
             MenuEntry earthscience2 = new MenuEntry("Earth Science 2");
-            earthscience2.Selected += Eath_science2_Selected;
+            earthscience2.Selected += Earth_science2_Selected;
             MenuEntries.Add(earthscience2);
 
             MenuEntry earthscience3 = new MenuEntry("Earth Science 3");
-            earthscience3.Selected += Eath_science3_Selected;
+            earthscience3.Selected += Earth_science3_Selected;
             MenuEntries.Add(earthscience3);
         }
         public override void LoadContent()
@@ -35,19 +35,19 @@ namespace Learn_Math_and_Sciences
         }
 
 
-        void Eath_science3_Selected(object sender, PlayerIndexEventArgs e)
+        void Earth_science3_Selected(object sender, PlayerIndexEventArgs e)
         {
             ScreenManager.AddScreen(new Earth_science_3(), e.PlayerIndex);
         }
 
-        void Eath_science2_Selected(object sender, PlayerIndexEventArgs e)
-        {
-            ScreenManager.AddScreen(new Earth_science_menu(), e.PlayerIndex);
-        }
-
-        void Eath_science1_Selected(object sender, PlayerIndexEventArgs e)
+        void Earth_science2_Selected(object sender, PlayerIndexEventArgs e)
         {
             ScreenManager.AddScreen(new Earth_science_2_menu(), e.PlayerIndex);
+        }
+
+        void Earth_science1_Selected(object sender, PlayerIndexEventArgs e)
+        {
+            ScreenManager.AddScreen(new Earth_science_1_menu(), e.PlayerIndex);
 
         }
         public override void Draw(GameTime gameTime)
