@@ -34,7 +34,7 @@ namespace Learn_Math_and_Sciences
 
         void Numbers_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Number2menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Numbers_menu(), e.PlayerIndex);
         }
 
         void science_notation_Selected(object sender, PlayerIndexEventArgs e)

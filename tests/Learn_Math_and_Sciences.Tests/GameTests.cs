@@ -121,7 +121,7 @@ public class GameTests : IDisposable
         Choose(0);
         Press(Keys.Up);
         Press(Keys.Enter);
-        Assert.IsType<Number2menu>(Top);
+        Assert.IsType<Numbers_menu>(Top);
 
         Press(Keys.Up);
         Press(Keys.Down);
@@ -130,7 +130,7 @@ public class GameTests : IDisposable
         GameScreen page = Top;
 
         Press(Keys.Escape);
-        Assert.IsType<Number2menu>(Top);
+        Assert.IsType<Numbers_menu>(Top);
         Assert.Contains(page, screenManager.GetScreens());
         RunFrames(40);
         Assert.DoesNotContain(page, screenManager.GetScreens());
@@ -140,7 +140,7 @@ public class GameTests : IDisposable
     public void MathOpensEveryTopic()
     {
         WalkSection(0, new[] { "Converting_Fractions_menu", "Decimal_Places_menu",
-            "Finding_Volume_menu", "Factorials_menu", "science_notation_menu", "Number2menu" }, 23);
+            "Finding_Volume_menu", "Factorials_menu", "science_notation_menu", "Numbers_menu" }, 23);
     }
 
     [Fact]

@@ -4,9 +4,9 @@ using Microsoft.Xna.Framework.Content;
 
 namespace Learn_Math_and_Sciences
 {
-    class Number2menu : MenuScreen
+    class Numbers_menu : MenuScreen
     {
-        public Number2menu()
+        public Numbers_menu()
             : base("")
         {
             MenuEntry Roman_NumeralsMenuEntry = new MenuEntry("Roman Numerals");
