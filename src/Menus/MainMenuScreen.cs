@@ -63,7 +63,7 @@ namespace Learn_Math_and_Sciences
 
         void Credits_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Creditss(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Credits(), e.PlayerIndex);
         }
 
         protected override void OnCancel(PlayerIndex playerIndex)

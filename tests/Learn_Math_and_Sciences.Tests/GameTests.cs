@@ -59,7 +59,7 @@ public class GameTests : IDisposable
 
     static bool IsPage(GameScreen screen)
     {
-        return screen is PageScreen || screen is Trees_1 || screen is Creditss;
+        return screen is PageScreen || screen is Trees_1 || screen is Credits;
     }
 
     // Chooses every entry of the menu on top in turn, down to its pages: each must
@@ -175,7 +175,7 @@ public class GameTests : IDisposable
     public void CreditsGoesBackWithItsBackEntry()
     {
         Choose(5);
-        Assert.IsType<Creditss>(Top);
+        Assert.IsType<Credits>(Top);
 
         Press(Keys.Enter);
         Assert.IsType<MainMenuScreen>(Top);

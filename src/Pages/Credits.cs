@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Media;
 
 namespace Learn_Math_and_Sciences
 {
-   internal class Creditss : MenuScreen
+   internal class Credits : MenuScreen
     {
         ContentManager content;
         private Texture2D backgrounds;
@@ -46,7 +46,7 @@ namespace Learn_Math_and_Sciences
 
 
         //constructor
-        public Creditss()
+        public Credits()
             : base("")
         {
 
