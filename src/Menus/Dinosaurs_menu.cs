@@ -58,7 +58,7 @@ namespace Learn_Math_and_Sciences
 
         void Era_dinosaurs_Selected(object sender, PlayerIndexEventArgs e)
         {
-            ScreenManager.AddScreen(new Era_dinosaurs1_menu(), e.PlayerIndex);
+            ScreenManager.AddScreen(new Era_of_the_Dinosaurs_menu(), e.PlayerIndex);
         }
 
         void What_is_a_dinosaur_Selected(object sender, PlayerIndexEventArgs e)

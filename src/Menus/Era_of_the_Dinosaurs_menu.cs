@@ -1,6 +1,6 @@
 #region File Description
 //-----------------------------------------------------------------------------
-// era_dinosaurs1_menu.cs
+// Era_of_the_Dinosaurs_menu.cs
 //-----------------------------------------------------------------------------
 #endregion
 
@@ -14,9 +14,9 @@ using Microsoft.Xna.Framework.Input;
 
 namespace Learn_Math_and_Sciences
 {
-    class Era_dinosaurs1_menu : MenuScreen
+    class Era_of_the_Dinosaurs_menu : MenuScreen
     {
-        public Era_dinosaurs1_menu()
+        public Era_of_the_Dinosaurs_menu()
             : base("")
         {
             MenuEntry era_dino1MenuEntry = new MenuEntry("Era of the dinosaurs 1");

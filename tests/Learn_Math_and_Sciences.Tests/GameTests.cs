@@ -167,7 +167,7 @@ public class GameTests : IDisposable
     [Fact]
     public void DinosaursOpensEveryTopic()
     {
-        WalkSection(4, new[] { "What_is_a_dinosaurs_menu", "Era_dinosaurs1_menu",
+        WalkSection(4, new[] { "What_is_a_dinosaurs_menu", "Era_of_the_Dinosaurs_menu",
             "Early_discoveries_menu", "Nesting_Colonies_menu", "body_temperature_menu" }, 26);
     }
 
