@@ -16,15 +16,15 @@ namespace Learn_Math_and_Sciences
 
         public Photosynthesis_menu(): base("")
         {
-            MenuEntry Plant_Anatomy1MenuEntry = new MenuEntry("Photosynthesis 1");
-            Plant_Anatomy1MenuEntry.Selected +=
+            MenuEntry Photosynthesis1MenuEntry = new MenuEntry("Photosynthesis 1");
+            Photosynthesis1MenuEntry.Selected +=
                 new EventHandler<PlayerIndexEventArgs>(Photo1_Selected);
-            MenuEntries.Add(Plant_Anatomy1MenuEntry);
+            MenuEntries.Add(Photosynthesis1MenuEntry);
 
-            MenuEntry Plant_Anatomy2MenuEntry = new MenuEntry("Photosynthesis 2");
-                        Plant_Anatomy2MenuEntry.Selected +=
+            MenuEntry Photosynthesis2MenuEntry = new MenuEntry("Photosynthesis 2");
+                        Photosynthesis2MenuEntry.Selected +=
                new EventHandler<PlayerIndexEventArgs>(Photo2_Selected);
-            MenuEntries.Add(Plant_Anatomy2MenuEntry);
+            MenuEntries.Add(Photosynthesis2MenuEntry);
         }
 
         public override void LoadContent()
