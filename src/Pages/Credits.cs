@@ -51,13 +51,13 @@ namespace Learn_Math_and_Sciences
         {
 
             // Create our menu entries.
-            MenuEntry StartGameMenuEntry = new MenuEntry("Back");
+            MenuEntry backMenuEntry = new MenuEntry("Back");
 
             // Add entries to the menu.
-            MenuEntries.Add(StartGameMenuEntry);
+            MenuEntries.Add(backMenuEntry);
 
             // Hook up menu event handlers.
-            StartGameMenuEntry.Selected += OnCancel;
+            backMenuEntry.Selected += OnCancel;
         }
     }
 }
